@@ -21,8 +21,8 @@ public class ScreenCaptureService : Service
     public const string ActionStop = "obvovik.screen.stop";
     public const string ExtraResultCode = "obvovik.result.code";
     public const string ExtraResultData = "obvovik.result.data";
-    public const string ExtraUrl = "obvovik.media.url";
-    public const string ExtraToken = "obvovik.media.token";
+    public const string ExtraMediaUrl = "obvovik.media.url";
+    public const string ExtraMediaToken = "obvovik.media.token";
 
     const string ChannelId = "obvovik_screen_share";
     const int NoticeId = 4712;
@@ -92,8 +92,8 @@ public class ScreenCaptureService : Service
         // to capture, so this is checked before the server details.
         _consent = intent.GetParcelableExtra(ExtraResultData) as Intent;
 
-        var url = intent.GetStringExtra(ExtraUrl);
-        var token = intent.GetStringExtra(ExtraToken);
+        var url = intent.GetStringExtra(ExtraMediaUrl);
+        var token = intent.GetStringExtra(ExtraMediaToken);
 
         if (_consent == null)
         {

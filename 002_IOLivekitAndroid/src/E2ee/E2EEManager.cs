@@ -206,7 +206,7 @@ public sealed class E2EEManager : global::Java.Lang.Object {
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.e2ee']/class[@name='E2EEManager']/method[@name='isDataChannelEncryptionEnabled' and count(parameter)=0]"
-	public bool IsDataChannelEncryptionEnabled {
+	public unsafe bool IsDataChannelEncryptionEnabled {
 		[global::Android.Runtime.Register ("isDataChannelEncryptionEnabled", "()Z", "")]
 		get {
 			// Read-only. This calls isDataChannelEncryptionEnabled, not the getter behind
@@ -229,7 +229,7 @@ public sealed class E2EEManager : global::Java.Lang.Object {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.e2ee']/class[@name='E2EEManager']/method[@name='ratchetKey' and count(parameter)=0]"
 	[global::Android.Runtime.Register ("ratchetKey", "()V", "")]
-	public void RatchetKey ()
+	public unsafe void RatchetKey ()
 	{
 		// Takes no arguments, so there are no handles to keep alive and no try/finally is needed.
 		const string __id = "ratchetKey.()V";

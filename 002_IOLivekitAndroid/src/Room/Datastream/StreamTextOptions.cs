@@ -40,7 +40,7 @@ namespace IO.Livekit.Android.Room.Datastream {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.livekit.android.room.datastream']/class[@name='StreamTextOptions']/constructor[@name='StreamTextOptions' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public StreamTextOptions () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe StreamTextOptions () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// If a Java object is already bound, return without creating another.
 			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)

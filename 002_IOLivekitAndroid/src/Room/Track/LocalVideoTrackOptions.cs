@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Livekit.Android.Room.Track;
+
+[global::Android.Runtime.Register ("io/livekit/android/room/track/LocalVideoTrackOptions", DoNotGenerateAcw=true)]
+public sealed class LocalVideoTrackOptions : global::Java.Lang.Object {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("io/livekit/android/room/track/LocalVideoTrackOptions", typeof (LocalVideoTrackOptions));
+	internal static IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	internal LocalVideoTrackOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+	{
+	}
+}

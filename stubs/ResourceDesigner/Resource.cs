@@ -1,0 +1,1 @@
+namespace _Microsoft.Android.Resource.Designer { public class Resource { } }
