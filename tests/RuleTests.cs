@@ -57,10 +57,13 @@ namespace BrateVio.Mobile.Tests
         public void Back_closes_fullscreen_before_anything_else()
         {
             using var host = Launched();
-            host.Do("fullscreen");
+            var video = host.Web.EnterFullscreen();
             host.Do("back");
             Assert.True(host.Web.IsShown);
             Assert.True(host.Running);
+            // The page is told, so its next video may go fullscreen again.
+            Assert.True(video.Hidden);
+            Assert.False(host.Web.EnterFullscreen().Hidden);
         }
 
         [Fact]

@@ -374,7 +374,7 @@ namespace BrateVio.Mobile
             // A full-screen video is closed first; back does not leave the page while it shows.
             if (_fullscreenHost != null)
             {
-                HideFullscreenView(null);
+                _web.WebChromeClient?.OnHideCustomView();
                 return;
             }
             if (_web.CanGoBack()) GoBackUnlessThePageObjects();

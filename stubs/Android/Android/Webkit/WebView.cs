@@ -35,6 +35,7 @@ namespace Android.Webkit
 
         public void SetWebViewClient(WebViewClient client) => this.client = client;
         public void SetWebChromeClient(WebChromeClient client) => chrome = client;
+        public WebChromeClient WebChromeClient => chrome;
         public void AddJavascriptInterface(Java.Lang.Object obj, string name) => JavascriptInterfaces[name] = obj;
 
         public void LoadUrl(string url)
