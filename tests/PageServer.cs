@@ -16,6 +16,8 @@ namespace BrateVio.Mobile.Tests
     sealed class PageServer : IDisposable
     {
         readonly TcpListener listener = new(IPAddress.Loopback, 0);
+        /// The .apk files served, by path.
+        public readonly System.Collections.Generic.Dictionary<string, byte[]> Files = new();
 
         public PageServer()
         {
@@ -40,6 +42,15 @@ namespace BrateVio.Mobile.Tests
                         var reader = new StreamReader(stream);
                         var path = (await reader.ReadLineAsync()).Split(' ')[1];
                         while (!string.IsNullOrEmpty(await reader.ReadLineAsync())) { }
+                        if (path.EndsWith(".apk"))
+                        {
+                            // Package files put on the server; any other is missing.
+                            Files.TryGetValue(path, out var file);
+                            await stream.WriteAsync(Encoding.UTF8.GetBytes((file != null ? "HTTP/1.1 200 OK" : "HTTP/1.1 404 Not Found")
+                                + "\r\nContent-Length: " + (file?.Length ?? 0) + "\r\nConnection: close\r\n\r\n"));
+                            if (file != null) await stream.WriteAsync(file);
+                            return;
+                        }
                         var body = "<html><head><title>" + path + "</title></head></html>";
                         await stream.WriteAsync(Encoding.UTF8.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: text/html\r\nContent-Length: "
                             + body.Length + "\r\nConnection: close\r\n\r\n" + body));

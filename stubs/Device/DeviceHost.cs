@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json;
 using Android.App;
 using Android.Views;
 using Android.Webkit;
@@ -18,7 +19,11 @@ namespace Launcher
         public const string Help =
             "actions: open <url> (a page navigation or link tap) | retry | back | guard on|off (the page's back guard)"
             + " | ask camera|microphone|protected-media|midi ... (the page asks) | fullscreen | leave-fullscreen"
-            + " | allow | deny (the open dialog) | recreate (the system recreates the activity) | quit";
+            + " | js NativeTts.<method> [text] (page script calls it) | speech-engine off|on (the speech engine is down/comes up)"
+            + " | speech-locales en-US tr-TR ... (the speech engine's languages)"
+            + " | allow | deny (the open dialog) | notification <button> (tap a notification's button)"
+            + " | allow-installs (switch on \"install unknown apps\" for the app) | leave | return (to the home screen and back)"
+            + " | recreate (the system recreates the activity) | quit";
 
         static readonly TimeSpan Patience = TimeSpan.FromSeconds(30);
         static readonly Dictionary<string, string> PageResources = new()
@@ -86,9 +91,43 @@ namespace Launcher
                 case "leave-fullscreen":
                     Web.ExitFullscreen();
                     break;
+                case "js":
+                    // The rest of the line, if any, is the call's one text argument.
+                    var call = arg.Split(' ', 2);
+                    var member = call[0].Split('.', 2);
+                    var args = call.Length > 1 ? new[] { call[1].Trim() } : new string[0];
+                    if (member.Length < 2) return Say(Help);
+                    object result;
+                    try { result = Web.CallJavascriptInterface(member[0], member[1], args); }
+                    catch (MissingMemberException e) { return Say(e.Message); }
+                    output.WriteLine(call[0] + "(" + string.Join(", ", args.Select(a => JsonSerializer.Serialize(a))) + ") = "
+                        + (result is bool b ? (b ? "true" : "false") : result ?? "undefined"));
+                    break;
+                case "speech-engine":
+                    Device.SpeechEngineReady = arg == "on";
+                    break;
+                case "speech-locales":
+                    Device.SpeechLocales.Clear();
+                    Device.SpeechLocales.AddRange(arg.Split(' ', StringSplitOptions.RemoveEmptyEntries));
+                    break;
                 case "allow":
                 case "deny":
                     if (!Device.Answer(verb == "allow")) return Say("no dialog is open");
+                    break;
+                case "notification":
+                    var button = Device.Notifications.Values.SelectMany(n => n.Actions)
+                        .FirstOrDefault(a => string.Equals(a.Title, arg, StringComparison.OrdinalIgnoreCase));
+                    if (button == null) return Say("no notification button " + arg);
+                    button.Intent.Send();
+                    break;
+                case "allow-installs":
+                    Device.InstallUnknownAppsAllowed = true;
+                    break;
+                case "leave":
+                    if (!Device.Leave()) return Say("the app is not in front");
+                    break;
+                case "return":
+                    if (!Device.Return()) return Say("the app was not left");
                     break;
                 case "recreate":
                     Device.Recreate();
@@ -120,7 +159,7 @@ namespace Launcher
             get
             {
                 var activity = Device.Foreground;
-                if (activity == null) return "the launcher";
+                if (activity == null || Device.Away) return "the launcher";
                 var parts = new List<string>();
                 Describe(Device.FindView<View>(), parts);
                 if ((activity.Window.InsetsController.HiddenTypes & WindowInsets.Type.StatusBars()) != 0)

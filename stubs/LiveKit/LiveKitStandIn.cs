@@ -79,6 +79,7 @@ namespace LiveKit.StandIn
             Room.Methods["disconnect.()V"] = (self, a) =>
             {
                 var room = (RoomObject)self;
+                if (room.Connected) Android.App.Device.Note("media server: room left");
                 room.Connected = false;
                 room.LocalParticipant.ScreenShare = null;
                 return null;
@@ -113,6 +114,7 @@ namespace LiveKit.StandIn
             room.Url = url;
             room.Token = token;
             room.Connected = true;
+            Android.App.Device.Note("media server: room connected to " + url);
         }
 
         static void ShareScreen(ParticipantObject participant, bool enabled, CaptureParams capture)
@@ -125,6 +127,7 @@ namespace LiveKit.StandIn
             if (!participant.Room.Connected) throw new Java.Lang.RuntimeException("room not connected");
             if (capture?.Consent == null) throw new Java.Lang.RuntimeException("no media projection consent");
             participant.ScreenShare = capture.Consent;
+            Android.App.Device.Note("media server: screen published");
         }
 
         /// Runs the call's work later on another thread, resumes the continuation with kotlin.Unit or
@@ -132,6 +135,8 @@ namespace LiveKit.StandIn
         static object Suspend(object continuation, Action work)
         {
             if (continuation == null) throw new Java.Lang.NullPointerException("continuation");
+            // Counted as the phone's background work until the resume has posted its result.
+            Android.App.Device.BeginWork();
             Task.Run(() =>
             {
                 object result;
@@ -144,7 +149,14 @@ namespace LiveKit.StandIn
                 {
                     result = new ResultFailure(e);
                 }
-                JavaVM.Invoke("kotlin/coroutines/Continuation", "resumeWith.(Ljava/lang/Object;)V", continuation, new[] { result });
+                try
+                {
+                    JavaVM.Invoke("kotlin/coroutines/Continuation", "resumeWith.(Ljava/lang/Object;)V", continuation, new[] { result });
+                }
+                finally
+                {
+                    Android.App.Device.EndWork();
+                }
             });
             return CoroutineSuspended.Marker;
         }

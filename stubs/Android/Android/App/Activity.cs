@@ -43,7 +43,15 @@ namespace Android.App
             else Device.Post(action);
         }
 
-        public void StartActivityForResult(Intent intent, int requestCode) => Device.StartActivity(intent);
+        /// The screen-capture consent is the system's dialog, whose answer comes back as this
+        /// activity's result.
+        public void StartActivityForResult(Intent intent, int requestCode)
+        {
+            if (intent.Action == Android.Media.Projection.MediaProjectionManager.ActionScreenCapture)
+                Android.Media.Projection.MediaProjectionManager.AskConsent(this, (result, data) => OnActivityResult(requestCode, result, data));
+            else
+                Device.StartActivity(intent);
+        }
 
         public void RequestPermissions(string[] permissions, int requestCode) =>
             Device.AskPermissions(this, permissions, requestCode);

@@ -25,6 +25,15 @@ namespace Android.App
         public static string ScriptAnswer = "0";
         /// The user's "install unknown apps" switch for this app.
         public static bool InstallUnknownAppsAllowed;
+        /// The signature blocks in the installed app's package record; a build signed with the same
+        /// key carries the same bytes in its META-INF block (by default the text "BrateVio release key").
+        public static byte[][] InstalledSignatures;
+        /// Whether the user has left the app for the home screen.
+        public static bool Away { get; private set; }
+        /// The speech engine's languages (language-COUNTRY tags) and voices; it offers the voices of
+        /// its languages only.
+        public static readonly List<string> SpeechLocales = new();
+        public static readonly List<Android.Speech.Tts.Voice> SpeechVoices = new();
 
         public static Activity Foreground { get; private set; }
         public static readonly HashSet<string> GrantedPermissions = new();
@@ -41,6 +50,8 @@ namespace Android.App
         public static NotificationManager NotificationManager { get; private set; } = new();
 
         static readonly Dictionary<Type, Service> services = new();
+        /// The services running now.
+        public static IReadOnlyCollection<Service> Services => services.Values;
         static int busy, startId;
         static XElement manifest;
 
@@ -61,6 +72,15 @@ namespace Android.App
             SmallestScreenWidthDp = 411;
             ScriptAnswer = "0";
             InstallUnknownAppsAllowed = false;
+            InstalledSignatures = new[] { System.Text.Encoding.ASCII.GetBytes("BrateVio release key") };
+            Away = false;
+            appNetwork = false;
+            SpeechLocales.Clear();
+            SpeechLocales.AddRange(new[] { "en-US", "tr-TR" });
+            SpeechVoices.Clear();
+            SpeechVoices.AddRange(Android.Speech.Tts.TextToSpeech.DefaultVoices);
+            speechWaiting.Clear();
+            SpeechEngineReady = true;
             GrantedPermissions.Clear();
             Dialogs.Clear();
             StartedActivities.Clear();
@@ -103,14 +123,37 @@ namespace Android.App
             var looper = Looper.MainLooper;
             while (true)
             {
-                if (looper.RunOne(TimeSpan.Zero)) continue;
+                if (looper.RunOne(TimeSpan.Zero)) { stirred = Environment.TickCount64; continue; }
                 // Work that ends posts its results before it is counted off, so the count is read
                 // before the queue.
-                if (Volatile.Read(ref busy) == 0 && looper.IsEmpty) return true;
+                if (Volatile.Read(ref busy) == 0 && NetworkQuiet() && looper.IsEmpty)
+                {
+                    appNetwork = false;
+                    return true;
+                }
                 var left = end - DateTime.UtcNow;
                 if (left <= TimeSpan.Zero) return false;
-                looper.RunOne(left < TimeSpan.FromMilliseconds(50) ? left : TimeSpan.FromMilliseconds(50));
+                if (looper.RunOne(left < TimeSpan.FromMilliseconds(50) ? left : TimeSpan.FromMilliseconds(50)))
+                    stirred = Environment.TickCount64;
             }
+        }
+
+        /// The user leaves the app for the home screen: it pauses. False when it is not in front.
+        public static bool Leave()
+        {
+            if (Foreground is not { IsResumed: true } activity) return false;
+            Away = true;
+            activity.PerformPause();
+            return true;
+        }
+
+        /// The user comes back to the app that they left: it resumes.
+        public static bool Return()
+        {
+            if (!Away || Foreground == null) return false;
+            Away = false;
+            Foreground.PerformResume();
+            return true;
         }
 
         /// The user answers the oldest open dialog.
@@ -180,7 +223,9 @@ namespace Android.App
 
         internal static void StopService(Service service) => Post(() =>
         {
-            if (services.Remove(service.GetType())) service.OnDestroy();
+            if (!services.Remove(service.GetType())) return;
+            Note("service stopped: " + service.GetType().Name);
+            service.OnDestroy();
         });
 
         internal static void Closed(Activity activity)
@@ -192,9 +237,64 @@ namespace Android.App
 
         internal static void Post(Action action) => Looper.MainLooper.Post(action);
 
+        /// Whether the speech engine is up; apps that bind to it while it is not are answered when it
+        /// comes up.
+        public static bool SpeechEngineReady
+        {
+            get => speechReady;
+            set
+            {
+                speechReady = value;
+                if (!value) return;
+                speechWaiting.ForEach(Post);
+                speechWaiting.Clear();
+            }
+        }
+        static bool speechReady;
+        static readonly List<Action> speechWaiting = new();
+
+        internal static void BindSpeechEngine(Action answer)
+        {
+            if (speechReady) Post(answer);
+            else speechWaiting.Add(answer);
+        }
+
         /// Counts background work that will post its result to the main looper.
         internal static void BeginWork() => Interlocked.Increment(ref busy);
         internal static void EndWork() => Interlocked.Decrement(ref busy);
+
+        /// An app's own async work (its HttpClient download) runs out of the stand-in's sight, but
+        /// the phone sees its network: once the app has started a request on the main thread, idle
+        /// also needs every request answered and the looper quiet for a moment, long enough for a
+        /// local transfer's next step to post.
+        static volatile bool appNetwork;
+        static int openRequests;
+        static long stirred;
+        internal static readonly NetworkWatch Network = new();
+
+        static bool NetworkQuiet() => !appNetwork
+            || Volatile.Read(ref openRequests) == 0 && Environment.TickCount64 - Interlocked.Read(ref stirred) >= 500;
+
+        internal sealed class NetworkWatch : System.Diagnostics.Tracing.EventListener
+        {
+            protected override void OnEventSourceCreated(System.Diagnostics.Tracing.EventSource source)
+            {
+                if (source.Name == "System.Net.Http") EnableEvents(source, System.Diagnostics.Tracing.EventLevel.Informational);
+            }
+
+            protected override void OnEventWritten(System.Diagnostics.Tracing.EventWrittenEventArgs e)
+            {
+                if (e.EventName == "RequestStart")
+                {
+                    Interlocked.Increment(ref openRequests);
+                    // Started on the main thread: the app's own; the stand-in's loads are counted work.
+                    if (Looper.MainLooper.IsCurrentThread) appNetwork = true;
+                }
+                else if (e.EventName == "RequestStop") Interlocked.Decrement(ref openRequests);
+                else return;
+                Interlocked.Exchange(ref stirred, Environment.TickCount64);
+            }
+        }
 
         internal static void Note(string line)
         {

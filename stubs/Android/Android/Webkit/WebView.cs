@@ -1,10 +1,13 @@
 // Stand-in for Android.Webkit.WebView and WebSettings: loads http/https pages for real and calls the
 // clients as Android does. The page's own side (its navigations, permission requests, fullscreen
-// video and script answers) is played by the device host through the members marked below.
+// video, script answers and calls to its script interfaces) is played by the device host through
+// the members marked below.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.App;
@@ -110,6 +113,19 @@ namespace Android.Webkit
 
         /// The page leaves fullscreen.
         public void ExitFullscreen() => chrome.OnHideCustomView();
+
+        /// Page script calls window.<name>.<method>(args): only the methods marked JavascriptInterface
+        /// are there, under their exported names. As on Android, the call runs on the bridge's own
+        /// thread while the page waits for the answer (null for a method with none).
+        public object CallJavascriptInterface(string name, string method, params string[] args)
+        {
+            var target = JavascriptInterfaces.GetValueOrDefault(name)
+                ?? throw new MissingMemberException("window." + name + " is undefined");
+            var found = target.GetType().GetMethods().FirstOrDefault(m => m.GetCustomAttribute<JavascriptInterfaceAttribute>() != null
+                && m.GetCustomAttribute<Java.Interop.ExportAttribute>()?.Name == method && m.GetParameters().Length == args.Length)
+                ?? throw new MissingMemberException("window." + name + "." + method + " is not a function for " + args.Length + " arguments");
+            return Task.Run(() => found.Invoke(target, args)).GetAwaiter().GetResult();
+        }
 
         void Load(string url)
         {
