@@ -95,10 +95,15 @@ namespace Java.Interop
             throw new ArgumentException("stale JNI handle 0x" + handle.ToString("x"));
         }
 
-        internal static void Bind(object javaObject, IntPtr handle, object wrapper)
+        /// The handle a peer takes: zero makes the peer its own Java object, any other handle makes
+        /// it the wrapper of that handle's Java-side object.
+        internal static IntPtr Attach(object peer, IntPtr handle)
         {
-            if (!ReferenceEquals(javaObject, wrapper))
-                lock (wrappers) { wrappers.AddOrUpdate(javaObject, wrapper); }
+            if (handle == IntPtr.Zero) return ToHandle(peer);
+            var javaObject = FromHandle(handle);
+            if (!ReferenceEquals(javaObject, peer))
+                lock (wrappers) { wrappers.AddOrUpdate(javaObject, peer); }
+            return handle;
         }
 
         internal static object PeekWrapper(object javaObject)

@@ -31,8 +31,7 @@ namespace Java.Lang
         /// Zero means this peer is being made in C#, so it becomes its own Java object.
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
         {
-            handle = value == IntPtr.Zero ? JavaVM.ToHandle(this) : value;
-            if (value != IntPtr.Zero) JavaVM.Bind(JavaVM.FromHandle(value), value, this);
+            handle = JavaVM.Attach(this, value);
         }
 
         /// The Java-side object this peer stands for (itself when made in C#).
@@ -139,8 +138,7 @@ namespace Java.Lang
 
         protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
         {
-            handle = value == IntPtr.Zero ? JavaVM.ToHandle(this) : value;
-            if (value != IntPtr.Zero) JavaVM.Bind(JavaVM.FromHandle(value), value, this);
+            handle = JavaVM.Attach(this, value);
         }
 
         public Class Class => new Class(JavaVM.ClassNameOf(JavaVM.FromHandle(handle)));
