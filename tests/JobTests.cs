@@ -91,9 +91,12 @@ namespace BrateVio.Mobile.Tests
             var media = host.Web.RequestPermission(PermissionRequest.ResourceVideoCapture, PermissionRequest.ResourceAudioCapture,
                 PermissionRequest.ResourceProtectedMediaId);
             var other = host.Web.RequestPermission(PermissionRequest.ResourceProtectedMediaId);
+            // An embedded frame of a foreign origin on the site's page.
+            var frame = host.Web.RequestPermissionFrom("https://ads.example.org", PermissionRequest.ResourceVideoCapture);
             host.Settle();
             Assert.Equal(new[] { PermissionRequest.ResourceVideoCapture, PermissionRequest.ResourceAudioCapture }, media.Granted);
             Assert.True(other.Denied);
+            Assert.True(frame.Denied);
         }
 
         [Fact]

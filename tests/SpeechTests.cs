@@ -73,10 +73,11 @@ namespace BrateVio.Mobile.Tests
             // Fourteen more local US voices, z down to m, after a, b and the network voice c.
             Device.SpeechVoices.AddRange(Enumerable.Range(0, 14).Select(i => new Voice("en-us-x-" + (char)('z' - i) + "-local", Locale.Us, false)));
             Assert.Equal("[" + string.Join(",", "abmnopqrstuv".Select(c => "\"en-us-x-" + c + "-local\"")) + "]", Js(host, "getVoices"));
-            // German is read with US English, and no voice is German.
-            Js(host, "setLanguage", "de");
-            Assert.Equal("[\"en-us-x-b-local\",\"en-us-x-a-local\",\"en-us-x-c-network\",\"tr-tr-x-a-local\",\"tr-tr-x-b-network\","
-                + string.Join(",", "zyxwvut".Select(c => "\"en-us-x-" + c + "-local\"")) + "]", Js(host, "getVoices"));
+            // Turkish with no local Turkish voice.
+            Device.SpeechVoices.RemoveAll(v => v.Name == "tr-tr-x-a-local");
+            Assert.Equal(true, Js(host, "setLanguage", "tr"));
+            Assert.Equal("[\"en-us-x-b-local\",\"en-us-x-a-local\",\"en-us-x-c-network\",\"tr-tr-x-b-network\","
+                + string.Join(",", "zyxwvuts".Select(c => "\"en-us-x-" + c + "-local\"")) + "]", Js(host, "getVoices"));
         }
 
         [Fact]

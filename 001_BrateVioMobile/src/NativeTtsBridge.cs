@@ -95,9 +95,9 @@ namespace BrateVio.Mobile
             try
             {
                 if (_tts == null) return false;
-                // Only Turkish gets its own locale; every other code is spoken with US English.
+                // Only Turkish and English are spoken; any other code is one the engine cannot do.
                 Locale locale = lang == "tr" ? new Locale("tr", "TR") : Locale.Us;
-                if (_tts.SetLanguage(locale) < LanguageAvailableResult.Available)
+                if ((lang != "tr" && lang != "en") || _tts.SetLanguage(locale) < LanguageAvailableResult.Available)
                 {
                     // Fall back to English so the engine stays usable.
                     if (lang != "en") { try { _tts.SetLanguage(Locale.Us); } catch { } }
@@ -141,8 +141,10 @@ namespace BrateVio.Mobile
         [Export("setVoice")]
         public bool SetVoice(string name)
         {
-            // Only the latest name is kept; OnInit tries it once.
-            if (!_ready) { _pendingVoice = name; return false; }
+            // Only the latest name is kept; OnInit tries it once. It is stored before the readiness
+            // is read, as in SetLanguage, so an OnInit running meanwhile does not miss it.
+            _pendingVoice = name;
+            if (!_ready) return false;
             return TrySetVoice(name);
         }
 

@@ -22,8 +22,8 @@ public class SiteChromeClient : WebChromeClient
         _activity = activity;
     }
 
-    // Grant only what the page actually asked for among camera and microphone,
-    // and answer on the UI thread.
+    // Grant only what a page of the app's own hosts actually asked for among camera and
+    // microphone, and answer on the UI thread.
     public override void OnPermissionRequest(PermissionRequest request)
     {
         if (request == null)
@@ -34,11 +34,16 @@ public class SiteChromeClient : WebChromeClient
         // A null resource list leads to a denial instead of an exception.
         var resources = request.GetResources() ?? Array.Empty<string>();
 
+        // Only the app's own hosts are granted anything: a frame of another origin on a site page
+        // is denied.
+        var host = request.Origin?.Host ?? "";
+        var own = AppConfig.OwnHosts.Any(h => string.Equals(h, host, StringComparison.OrdinalIgnoreCase));
+
         // Only camera and microphone are granted. Other resources such as protected media ID are
         // dropped, and a request with none left is denied.
         var granting = resources
-            .Where(r => r == PermissionRequest.ResourceVideoCapture
-                     || r == PermissionRequest.ResourceAudioCapture)
+            .Where(r => own && (r == PermissionRequest.ResourceVideoCapture
+                     || r == PermissionRequest.ResourceAudioCapture))
             .ToArray();
 
         // The request is answered on the UI thread.

@@ -18,7 +18,7 @@ namespace Launcher
     {
         public const string Help =
             "actions: open <url> (a page navigation or link tap) | retry | back | guard on|off (the page's back guard)"
-            + " | ask camera|microphone|protected-media|midi ... (the page asks) | fullscreen | leave-fullscreen"
+            + " | ask camera|microphone|protected-media|midi ... [from <origin>] (the page, or its frame from origin, asks) | fullscreen | leave-fullscreen"
             + " | js NativeTts.<method> [text] (page script calls it) | speech-engine off|on (the speech engine is down/comes up)"
             + " | speech-locales en-US tr-TR ... (the speech engine's languages)"
             + " | allow | deny (the open dialog) | notification <button> (tap a notification's button)"
@@ -81,9 +81,13 @@ namespace Launcher
                     Device.ScriptAnswer = arg == "on" ? "\"1\"" : "\"0\"";
                     break;
                 case "ask":
-                    var asked = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                    if (asked.Length == 0 || !asked.All(PageResources.ContainsKey)) return Say(Help);
-                    Web.RequestPermission(asked.Select(r => PageResources[r]).ToArray());
+                    // "from <origin>" at the end: an embedded frame of that origin asks.
+                    var asked = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).ToList();
+                    var frame = asked.Count > 2 && asked[^2] == "from";
+                    var from = frame ? asked[^1] : Web.Url;
+                    if (frame) asked.RemoveRange(asked.Count - 2, 2);
+                    if (asked.Count == 0 || !asked.All(PageResources.ContainsKey)) return Say(Help);
+                    Web.RequestPermissionFrom(from, asked.Select(r => PageResources[r]).ToArray());
                     break;
                 case "fullscreen":
                     Web.EnterFullscreen();

@@ -96,9 +96,12 @@ namespace Android.Webkit
         }
 
         /// The page asks for resources such as PermissionRequest.ResourceVideoCapture.
-        public PermissionRequest RequestPermission(params string[] resources)
+        public PermissionRequest RequestPermission(params string[] resources) => RequestPermissionFrom(Url, resources);
+
+        /// A frame of the page, loaded from origin, asks for resources.
+        public PermissionRequest RequestPermissionFrom(string origin, params string[] resources)
         {
-            var request = new PermissionRequest(Android.Net.Uri.Parse(Url ?? ""), resources);
+            var request = new PermissionRequest(Android.Net.Uri.Parse(origin ?? ""), resources);
             chrome.OnPermissionRequest(request);
             return request;
         }
