@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+
 namespace BrateVio.Mobile
 {
     /// Where the app points and which hosts the app treats as its own.
@@ -12,5 +15,9 @@ namespace BrateVio.Mobile
             "boardgame.example", "www.boardgame.example",
             "localhost", "10.0.2.2", "192.168.0.6", "192.168.0.5"
         };
+
+        /// Hosts match exactly, ignoring case, so a subdomain not listed in OwnHosts is not own.
+        public static bool IsOwnHost(string host) =>
+            OwnHosts.Any(h => string.Equals(h, host, StringComparison.OrdinalIgnoreCase));
     }
 }

@@ -60,7 +60,7 @@ namespace BrateVio.Mobile
             }
             // Host check is case-insensitive and exact: a subdomain not listed in OwnHosts is
             // refused.
-            if (!AppConfig.OwnHosts.Any(h => string.Equals(h, uri.Host, StringComparison.OrdinalIgnoreCase)))
+            if (!AppConfig.IsOwnHost(uri.Host))
             {
                 Report("failed", "foreign-host");
                 return;

@@ -36,8 +36,7 @@ public class SiteChromeClient : WebChromeClient
 
         // Only the app's own hosts are granted anything: a frame of another origin on a site page
         // is denied.
-        var host = request.Origin?.Host ?? "";
-        var own = AppConfig.OwnHosts.Any(h => string.Equals(h, host, StringComparison.OrdinalIgnoreCase));
+        var own = AppConfig.IsOwnHost(request.Origin?.Host ?? "");
 
         // Only camera and microphone are granted. Other resources such as protected media ID are
         // dropped, and a request with none left is denied.

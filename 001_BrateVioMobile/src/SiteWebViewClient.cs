@@ -48,7 +48,7 @@ public class SiteWebViewClient : WebViewClient
         var host = request?.Url?.Host?.ToLowerInvariant() ?? "";
         // Hosts must match exactly, ignoring case, so subdomains not listed in OwnHosts open
         // outside. An empty host matches only if OwnHosts lists it.
-        var own = AppConfig.OwnHosts.Any(h => string.Equals(h, host, StringComparison.OrdinalIgnoreCase));
+        var own = AppConfig.IsOwnHost(host);
 
         if (own)
         {
