@@ -196,7 +196,7 @@ public class ScreenCaptureService : Service
             .SetOngoing(true)
             .SetContentIntent(openPending)
             .AddAction(new Notification.Action.Builder(
-                (Android.Graphics.Drawables.Icon)null,
+                null,
                 GetString(Resource.String.notice_screencast_btn),
                 stopPending).Build());
 

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Android.Content;
 using Android.Webkit;
 
@@ -48,9 +47,7 @@ public class SiteWebViewClient : WebViewClient
         var host = request?.Url?.Host?.ToLowerInvariant() ?? "";
         // Hosts must match exactly, ignoring case, so subdomains not listed in OwnHosts open
         // outside. An empty host matches only if OwnHosts lists it.
-        var own = AppConfig.IsOwnHost(host);
-
-        if (own)
+        if (AppConfig.IsOwnHost(host))
         {
             return false;
         }
