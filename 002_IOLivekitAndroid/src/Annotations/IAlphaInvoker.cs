@@ -70,7 +70,7 @@ namespace IO.Livekit.Android.Annotations {
 		/// </summary>
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (((Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AnnotationType ());
 		}
 
 		public unsafe global::Java.Lang.Class? AnnotationType ()
@@ -93,7 +93,7 @@ namespace IO.Livekit.Android.Annotations {
 
 		static bool n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = (global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A Java null argument arrives here as a null obj, despite the null-forgiving
 			// operator.
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
@@ -130,7 +130,7 @@ namespace IO.Livekit.Android.Annotations {
 
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = (global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			int __ret = __this.GetHashCode ();
 			return __ret;
 		}
@@ -158,7 +158,7 @@ namespace IO.Livekit.Android.Annotations {
 
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = (global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IAlpha> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.ToString ());
 		}
 #pragma warning restore 0169

@@ -67,7 +67,7 @@ namespace IO.Livekit.Android.Annotations {
 		/// </summary>
 		static IntPtr n_AnnotationType (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (((Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).AnnotationType ());
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AnnotationType ());
 		}
 
 		public unsafe global::Java.Lang.Class? AnnotationType ()
@@ -89,7 +89,7 @@ namespace IO.Livekit.Android.Annotations {
 
 		static bool n_Equals_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_obj)
 		{
-			var __this = (global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A Java null argument gives a null obj here. The null-forgiving operator does not
 			// change that.
 			var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer)!;
@@ -126,7 +126,7 @@ namespace IO.Livekit.Android.Annotations {
 
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = (global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			int __ret = __this.GetHashCode ();
 			return __ret;
 		}
@@ -153,7 +153,7 @@ namespace IO.Livekit.Android.Annotations {
 
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = (global::Java.Lang.Annotation.IAnnotation) global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Annotations.IBeta> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// NewString makes a new local Java string from the managed result, and the Java caller
 			// owns that string.
 			return JNIEnv.NewString (__this.ToString ());

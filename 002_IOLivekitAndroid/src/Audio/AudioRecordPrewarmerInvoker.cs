@@ -56,8 +56,8 @@ namespace IO.Livekit.Android.Audio {
 			// Both references still belong to the Java caller, hence DoNotTransfer. A null options
 			// reference reaches Prewarm as null, despite the null-forgiving operator.
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioRecordPrewarmer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Room.Track.LocalAudioTrackOptions> (native_options, JniHandleOwnership.DoNotTransfer)!;
-			__this.Prewarm (p0);
+			var options = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Room.Track.LocalAudioTrackOptions> (native_options, JniHandleOwnership.DoNotTransfer)!;
+			__this.Prewarm (options);
 		}
 #pragma warning restore 0169
 

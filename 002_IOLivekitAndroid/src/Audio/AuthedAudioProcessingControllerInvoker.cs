@@ -57,9 +57,9 @@ namespace IO.Livekit.Android.Audio {
 			// Both Java strings are copied into managed strings, and the Java caller keeps its
 			// references. A null Java string still arrives as null, despite the null-forgiving
 			// operator.
-			var p0 = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = JNIEnv.GetString (native_token, JniHandleOwnership.DoNotTransfer)!;
-			__this.Authenticate (p0, p1);
+			var url = JNIEnv.GetString (native_url, JniHandleOwnership.DoNotTransfer)!;
+			var token = JNIEnv.GetString (native_token, JniHandleOwnership.DoNotTransfer)!;
+			__this.Authenticate (url, token);
 		}
 #pragma warning restore 0169
 
@@ -224,8 +224,8 @@ namespace IO.Livekit.Android.Audio {
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAuthedAudioProcessingController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The processor reference stays with the Java caller. A null Java value is passed on
 			// as null, despite the null-forgiving operator.
-			var p0 = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_value, JniHandleOwnership.DoNotTransfer)!;
-			__this.CapturePostProcessor = p0;
+			var value = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			__this.CapturePostProcessor = value;
 		}
 #pragma warning restore 0169
 
@@ -279,8 +279,8 @@ namespace IO.Livekit.Android.Audio {
 		static void n_SetRenderPreProcessor_Lio_livekit_android_audio_AudioProcessorInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAuthedAudioProcessingController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_value, JniHandleOwnership.DoNotTransfer)!;
-			__this.RenderPreProcessor = p0;
+			var value = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			__this.RenderPreProcessor = value;
 		}
 #pragma warning restore 0169
 
@@ -384,8 +384,8 @@ namespace IO.Livekit.Android.Audio {
 		static void n_SetCapturePostProcessing_Lio_livekit_android_audio_AudioProcessorInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_processing)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAuthedAudioProcessingController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_processing, JniHandleOwnership.DoNotTransfer)!;
-			__this.SetCapturePostProcessing (p0);
+			var processing = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_processing, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetCapturePostProcessing (processing);
 		}
 #pragma warning restore 0169
 
@@ -419,8 +419,8 @@ namespace IO.Livekit.Android.Audio {
 		static void n_SetRenderPreProcessing_Lio_livekit_android_audio_AudioProcessorInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_processing)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAuthedAudioProcessingController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_processing, JniHandleOwnership.DoNotTransfer)!;
-			__this.SetRenderPreProcessing (p0);
+			var processing = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Audio.IAudioProcessorInterface> (native_processing, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetRenderPreProcessing (processing);
 		}
 #pragma warning restore 0169
 

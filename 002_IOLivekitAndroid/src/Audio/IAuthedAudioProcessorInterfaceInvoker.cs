@@ -224,7 +224,7 @@ namespace IO.Livekit.Android.Audio {
 			__args [0] = new JniArgumentValue (numBands);
 			__args [1] = new JniArgumentValue (numFrames);
 			// A null buffer is sent as a null Java reference.
-			__args [2] = new JniArgumentValue (((global::Java.Lang.Object?) buffer) == null ? IntPtr.Zero : ((global::Java.Lang.Object) buffer).Handle);
+			__args [2] = new JniArgumentValue ((buffer == null) ? IntPtr.Zero : ((global::Java.Lang.Object) buffer).Handle);
 			try {
 				_members_io_livekit_android_audio_AudioProcessorInterface.InstanceMethods.InvokeAbstractVoidMethod ("processAudio.(IILjava/nio/ByteBuffer;)V", this, __args);
 			} finally {

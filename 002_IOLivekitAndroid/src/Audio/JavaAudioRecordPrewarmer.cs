@@ -52,7 +52,7 @@ namespace IO.Livekit.Android.Audio {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Null options are sent as a null Java reference.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) options) == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [0] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the options wrapper alive until the Java call returns, so its handle stays

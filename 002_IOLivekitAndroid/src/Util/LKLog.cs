@@ -66,11 +66,11 @@ public sealed partial class LKLog : global::Java.Lang.Object {
 
 		// The Java object is created for the runtime type of this object, not for LKLog. The "()V"
 		// descriptor must therefore match a no-argument Java constructor of that class.
-		global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+		var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 		// The handle must be attached before FinishCreateInstance runs, so the constructor call is
 		// made on the object this wrapper now owns. TransferLocalRef hands the local reference to
 		// the wrapper, which releases it, so it must not also be deleted here.
-		SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 	}
 

@@ -51,7 +51,7 @@ namespace IO.Livekit.Android.Room.Datastream {
 			// Built on the first request and reused for every later registration of getAttributes.
 			// The other four callbacks follow the same pattern.
 			if (cb_getAttributes_GetAttributes_Ljava_util_Map_ == null)
-				cb_getAttributes_GetAttributes_Ljava_util_Map_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_L (n_GetAttributes));
+				cb_getAttributes_GetAttributes_Ljava_util_Map_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetAttributes));
 			return cb_getAttributes_GetAttributes_Ljava_util_Map_;
 		}
 
@@ -83,7 +83,7 @@ namespace IO.Livekit.Android.Room.Datastream {
 		static global::System.Delegate GetGetIdHandler ()
 		{
 			if (cb_getId_GetId_Ljava_lang_String_ == null)
-				cb_getId_GetId_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_L (n_GetId));
+				cb_getId_GetId_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetId));
 			return cb_getId_GetId_Ljava_lang_String_;
 		}
 
@@ -105,7 +105,7 @@ namespace IO.Livekit.Android.Room.Datastream {
 		static global::System.Delegate GetGetTimestampMsHandler ()
 		{
 			if (cb_getTimestampMs_GetTimestampMs_J == null)
-				cb_getTimestampMs_GetTimestampMs_J = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_J (n_GetTimestampMs));
+				cb_getTimestampMs_GetTimestampMs_J = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_GetTimestampMs));
 			return cb_getTimestampMs_GetTimestampMs_J;
 		}
 
@@ -129,7 +129,7 @@ namespace IO.Livekit.Android.Room.Datastream {
 		static global::System.Delegate GetGetTopicHandler ()
 		{
 			if (cb_getTopic_GetTopic_Ljava_lang_String_ == null)
-				cb_getTopic_GetTopic_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_L (n_GetTopic));
+				cb_getTopic_GetTopic_Ljava_lang_String_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetTopic));
 			return cb_getTopic_GetTopic_Ljava_lang_String_;
 		}
 
@@ -151,7 +151,7 @@ namespace IO.Livekit.Android.Room.Datastream {
 		static global::System.Delegate GetGetTotalSizeHandler ()
 		{
 			if (cb_getTotalSize_GetTotalSize_Ljava_lang_Long_ == null)
-				cb_getTotalSize_GetTotalSize_Ljava_lang_Long_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((global::System.Delegate) new _JniMarshal_PP_L (n_GetTotalSize));
+				cb_getTotalSize_GetTotalSize_Ljava_lang_Long_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetTotalSize));
 			return cb_getTotalSize_GetTotalSize_Ljava_lang_Long_;
 		}
 

@@ -117,7 +117,7 @@ namespace IO.Livekit.Android.Room.Network
 		static void n_Close(IntPtr jnienv, IntPtr native__this)
 		{
 			global::IO.Livekit.Android.Room.Network.INetworkCallbackManager __this = global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Room.Network.INetworkCallbackManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			((global::Java.IO.ICloseable) __this).Close();
+			__this.Close();
 		}
 
 		public unsafe void Close()

@@ -291,8 +291,8 @@ namespace IO.Livekit.Android.Room.Participant {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 					__args [0] = new JniArgumentValue (_this == null ? IntPtr.Zero : ((global::Java.Lang.Object) _this).Handle);
 					__args [1] = new JniArgumentValue (native_sid);
-					// The exception is a Java object and travels as its handle, unconverted.
-					__args [2] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+					// The exception is a Java throwable and travels as its handle, unconverted.
+					__args [2] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 					__args [3] = new JniArgumentValue ((participant == null) ? IntPtr.Zero : ((global::Java.Lang.Object) participant).Handle);
 					_members.StaticMethods.InvokeVoidMethod ("onTrackSubscriptionFailed.(Lio/livekit/android/room/participant/ParticipantListener;Ljava/lang/String;Ljava/lang/Exception;Lio/livekit/android/room/participant/RemoteParticipant;)V", __args);
 				} finally {

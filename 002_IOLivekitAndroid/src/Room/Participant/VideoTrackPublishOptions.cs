@@ -262,8 +262,8 @@ namespace IO.Livekit.Android.Room.Participant
 				return;
 			}
 			const string __id = "()V";
-			var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object) this).GetType(), null);
-			SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance(__id, ((object) this).GetType(), null);
+			SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance(__id, this, null);
 		}
 
@@ -410,14 +410,14 @@ namespace IO.Livekit.Android.Room.Participant
 			try
 			{
 				const string __id = "(Ljava/lang/String;Lio/livekit/android/room/participant/BaseVideoTrackPublishOptions;Lio/livekit/android/room/track/Track$Source;Ljava/lang/String;)V";
-				JniArgumentValue* __ps = stackalloc JniArgumentValue[4];
-				__ps[0] = new JniArgumentValue(native_name);
-				__ps[1] = new JniArgumentValue(@base == null ? IntPtr.Zero : ((global::Java.Lang.Object) @base).Handle);
-				__ps[2] = new JniArgumentValue(source == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
-				__ps[3] = new JniArgumentValue(native_stream);
-				var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object) this).GetType(), __ps);
-				SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance(__id, this, __ps);
+				JniArgumentValue* __args = stackalloc JniArgumentValue[4];
+				__args[0] = new JniArgumentValue(native_name);
+				__args[1] = new JniArgumentValue(@base == null ? IntPtr.Zero : ((global::Java.Lang.Object) @base).Handle);
+				__args[2] = new JniArgumentValue(source == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
+				__args[3] = new JniArgumentValue(native_stream);
+				var __r = _members.InstanceMethods.StartCreateInstance(__id, ((object) this).GetType(), __args);
+				SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance(__id, this, __args);
 			}
 			finally
 			{
