@@ -108,7 +108,7 @@ namespace IO.Livekit.Android
             get { return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("getDisableCommunicationModeWorkaround.()Z", this, null); }
         }
 
-        // Metadata.xml XPath class reference: path="/api/package[@name='io.livekit.android']/class[@name='AudioOptions']"
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='io.livekit.android']/class[@name='AudioOptions']/constructor[@name='AudioOptions' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
         public unsafe AudioOptions()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

@@ -53,7 +53,7 @@ namespace IO.Livekit.Android
 
         internal BuildConfig(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        // Metadata.xml XPath class reference: path="/api/package[@name='io.livekit.android']/class[@name='BuildConfig']"
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='io.livekit.android']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
         public unsafe BuildConfig()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

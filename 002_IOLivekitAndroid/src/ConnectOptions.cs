@@ -127,7 +127,7 @@ namespace IO.Livekit.Android
             return global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Room.ClientProtocolVersion>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
-        // Metadata.xml XPath class reference: path="/api/package[@name='io.livekit.android']/class[@name='ConnectOptions']"
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='io.livekit.android']/class[@name='ConnectOptions']/constructor[@name='ConnectOptions' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
         public unsafe ConnectOptions()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

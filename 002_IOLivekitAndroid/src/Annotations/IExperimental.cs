@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Livekit.Android.Annotations;
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='io.livekit.android.annotations']/class[@name='Experimental']"
+// Metadata.xml XPath interface reference: path="/api/package[@name='io.livekit.android.annotations']/interface[@name='Experimental']"
 [global::Android.Runtime.Register ("io/livekit/android/annotations/Experimental", DoNotGenerateAcw=true)]
 internal partial interface IExperimental : global::Java.Lang.Annotation.IAnnotation {
 

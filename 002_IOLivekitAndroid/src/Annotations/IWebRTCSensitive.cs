@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace IO.Livekit.Android.Annotations;
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='io.livekit.android.annotations']/class[@name='WebRTCSensitive']"
+// Metadata.xml XPath interface reference: path="/api/package[@name='io.livekit.android.annotations']/interface[@name='WebRTCSensitive']"
 [global::Android.Runtime.Register ("io/livekit/android/annotations/WebRTCSensitive", DoNotGenerateAcw=true)]
 internal partial interface IWebRTCSensitive : global::Java.Lang.Annotation.IAnnotation {
 

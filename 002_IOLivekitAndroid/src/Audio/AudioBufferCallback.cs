@@ -3,7 +3,7 @@ using System;
 using Android.Runtime;
 
 /// <summary>
-/// Native shape of onBuffer: env, class, one object, four ints and a long, returning a long. The
+/// Native shape of onBuffer: env, receiver, one object, four ints and a long, returning a long. The
 /// letters spell those kinds in order.
 /// </summary>
 internal delegate long _JniMarshal_PPLIIIIJ_J (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, int p2, int p3, int p4, long p5);

@@ -75,8 +75,6 @@ public sealed class BroadcastEventBus : global::Java.Lang.Object, global::IO.Liv
 		}
 	}
 
-	// The following are methods from: io.livekit.android.events.EventListenable
-
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.events']/class[@name='BroadcastEventBus']/method[@name='postEvent' and count(parameter)=2 and parameter[1][@type='T'] and parameter[2][@type='kotlin.coroutines.Continuation']]"
 	[global::Android.Runtime.Register ("postEvent", "(Ljava/lang/Object;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "")]
 	public unsafe global::Java.Lang.Object? PostEvent (global::Java.Lang.Object? e, global::Kotlin.Coroutines.IContinuation? _completion)

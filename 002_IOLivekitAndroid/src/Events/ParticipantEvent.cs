@@ -15,7 +15,7 @@ namespace IO.Livekit.Android.Events
 		/// <summary>
 		/// Managed peer of the abstract Java class io.livekit.android.events.ParticipantEvent. Each
 		/// nested sealed class below wraps one Java subclass and inherits Participant from here.
-		/// class_ref hides the base class's member, which is why CS0108 is silenced.
+		/// Each nested class's own _members hides this class's, which is why CS0108 is silenced.
 		/// </summary>
 		internal static new IntPtr class_ref {
 			get {

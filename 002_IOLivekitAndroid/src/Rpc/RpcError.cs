@@ -104,7 +104,7 @@ namespace IO.Livekit.Android.Rpc {
         /// RpcError goes through this cache.
         /// </summary>
         static readonly JniPeerMembers _members = new XAPeerMembers ("io/livekit/android/rpc/RpcError", typeof (RpcError));
-		// Metadata.xml XPath class reference: path="/api/package[@name='io.livekit.android.rpc']/class[@name='RpcError']/field[@name='MAX_MESSAGE_BYTES']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.livekit.android.rpc']/class[@name='RpcError']/field[@name='MAX_MESSAGE_BYTES']"
 		[Register ("MAX_MESSAGE_BYTES")]
 		public const int MaxMessageBytes = (int) 256;
 

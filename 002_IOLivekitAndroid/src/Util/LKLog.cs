@@ -48,7 +48,7 @@ public sealed partial class LKLog : global::Java.Lang.Object {
 	}
 
 	/// <summary>
-	/// Constructs an instance of <c>LKLog</c> using the default constructor.
+	/// Wraps an existing Java <c>LKLog</c> object; transfer says who releases the reference.
 	/// </summary>
 	/// <param name="javaReference">The handle to the native Java peer object.</param>
 	/// <param name="transfer">The Java handle ownership transfer behavior.</param>
@@ -403,7 +403,7 @@ public sealed partial class LKLog : global::Java.Lang.Object {
 		}
 
 		/// <summary>
-		/// Constructs an instance of <c>LKLog@Companion</c> using the default constructor.
+		/// Wraps the existing Java <c>LKLog$Companion</c> object; transfer says who releases the reference.
 		/// </summary>
 		/// <param name="javaReference">The handle to the native Java peer object.</param>
 		/// <param name="transfer">The Java handle ownership transfer behavior.</param>

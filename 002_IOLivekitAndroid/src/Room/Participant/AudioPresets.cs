@@ -77,7 +77,7 @@ namespace IO.Livekit.Android.Room.Participant {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC']"
 		[Register ("MUSIC")]
 		public static global::IO.Livekit.Android.Room.Participant.AudioPresets Music {
 			get {
@@ -90,7 +90,7 @@ namespace IO.Livekit.Android.Room.Participant {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC_HIGH_QUALITY']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC_HIGH_QUALITY']"
 		[Register ("MUSIC_HIGH_QUALITY")]
 		public static global::IO.Livekit.Android.Room.Participant.AudioPresets MusicHighQuality {
 			get {
@@ -100,7 +100,7 @@ namespace IO.Livekit.Android.Room.Participant {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC_HIGH_QUALITY_STEREO']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC_HIGH_QUALITY_STEREO']"
 		[Register ("MUSIC_HIGH_QUALITY_STEREO")]
 		public static global::IO.Livekit.Android.Room.Participant.AudioPresets MusicHighQualityStereo {
 			get {
@@ -110,7 +110,7 @@ namespace IO.Livekit.Android.Room.Participant {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC_STEREO']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='MUSIC_STEREO']"
 		[Register ("MUSIC_STEREO")]
 		public static global::IO.Livekit.Android.Room.Participant.AudioPresets MusicStereo {
 			get {
@@ -120,7 +120,7 @@ namespace IO.Livekit.Android.Room.Participant {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='SPEECH']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='SPEECH']"
 		[Register ("SPEECH")]
 		public static global::IO.Livekit.Android.Room.Participant.AudioPresets Speech {
 			get {
@@ -130,7 +130,7 @@ namespace IO.Livekit.Android.Room.Participant {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='TELEPHONE']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='AudioPresets']/field[@name='TELEPHONE']"
 		[Register ("TELEPHONE")]
 		public static global::IO.Livekit.Android.Room.Participant.AudioPresets Telephone {
 			get {

@@ -97,8 +97,8 @@ namespace IO.Livekit.Android.Room.Participant {
 		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/Integer;ZZLio/livekit/android/room/track/Track$Source;Ljava/lang/String;Z)V", "")]
 		public unsafe AudioTrackPublishOptions (string? name, global::Java.Lang.Integer? audioBitrate, bool dtx, bool red, global::IO.Livekit.Android.Room.Track.Track.Source? source, string? stream, bool preconnect) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// The parameter order differs from AudioTrackPublishDefaults: dtx and red follow the
-			// bitrate, and preconnect comes last, after source and stream. Swapping two bools
+			// Unlike AudioTrackPublishDefaults, name comes first and source and stream sit between
+			// red and preconnect. Swapping two bools
 			// still compiles, so named arguments avoid a silent mix-up.
 			if (Handle != IntPtr.Zero)
 				return;

@@ -45,7 +45,7 @@ namespace IO.Livekit.Android.Room.Participant {
 		public ITrackPublishOptionsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{}
 		/// <summary>
-		/// Created on first request in the getter below and reused afterwards.
+		/// Created on first request by GetGetNameHandler below and reused afterwards.
 		/// </summary>
 		static Delegate cb_getName_GetName_Ljava_lang_String_;
 #pragma warning disable 0169

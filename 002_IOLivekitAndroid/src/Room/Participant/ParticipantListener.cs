@@ -166,7 +166,7 @@ namespace IO.Livekit.Android.Room.Participant {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/interface[@name='ParticipantListener']/method[@name='onMetadataChanged' and count(parameter)=3 and parameter[1][@type='io.livekit.android.room.participant.Participant'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/interface[@name='ParticipantListener']/method[@name='onMetadataChanged' and count(parameter)=2 and parameter[1][@type='io.livekit.android.room.participant.Participant'] and parameter[2][@type='java.lang.String']]"
 			[Register ("onMetadataChanged", "(Lio/livekit/android/room/participant/ParticipantListener;Lio/livekit/android/room/participant/Participant;Ljava/lang/String;)V", "")]
 			public static unsafe void OnMetadataChanged (global::IO.Livekit.Android.Room.Participant.IParticipantListener _this, global::IO.Livekit.Android.Room.Participant.Participant participant, string prevMetadata)
 			{

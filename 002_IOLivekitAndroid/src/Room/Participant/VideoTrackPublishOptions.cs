@@ -253,7 +253,7 @@ namespace IO.Livekit.Android.Room.Participant
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='VideoTrackPublishOptions']/constructor[@name='VideoTrackPublishOptions' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='VideoTrackPublishOptions']/constructor[@name='VideoTrackPublishOptions' and count(parameter)=0]"
 		[global::Android.Runtime.Register(".ctor", "()V", "")]
 		public unsafe VideoTrackPublishOptions() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -397,7 +397,7 @@ namespace IO.Livekit.Android.Room.Participant
 			return global::Java.Lang.Object.GetObject<global::IO.Livekit.Android.Room.Participant.VideoTrackPublishOptions>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='VideoTrackPublishOptions']/constructor[@name='VideoTrackPublishOptions' and count(parameter)=4]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.livekit.android.room.participant']/class[@name='VideoTrackPublishOptions']/constructor[@name='VideoTrackPublishOptions' and count(parameter)=4]"
 		[global::Android.Runtime.Register(".ctor", "(Ljava/lang/String;Lio/livekit/android/room/participant/BaseVideoTrackPublishOptions;Lio/livekit/android/room/track/Track$Source;Ljava/lang/String;)V", "")]
 		public unsafe VideoTrackPublishOptions(string name, global::IO.Livekit.Android.Room.Participant.BaseVideoTrackPublishOptions @base, global::IO.Livekit.Android.Room.Track.Track.Source source, string stream) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

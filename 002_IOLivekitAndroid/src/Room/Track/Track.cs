@@ -5,7 +5,7 @@ using Java.Interop;
 namespace IO.Livekit.Android.Room.Track;
 
 /// <summary>
-/// Base of every track wrapper. Only its nested types are named by the binding's callers.
+/// Base of every track wrapper. Only its nested types have members bound here.
 /// </summary>
 [global::Android.Runtime.Register ("io/livekit/android/room/track/Track", DoNotGenerateAcw=true)]
 public class Track : global::Java.Lang.Object {

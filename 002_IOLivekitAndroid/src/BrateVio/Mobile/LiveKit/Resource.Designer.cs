@@ -2,7 +2,7 @@ namespace BrateVio.Mobile.LiveKit {
     
     
     /// <summary>
-    ///  A class that holds resource IDs and other generated device-side state.
+    ///  The library's resource IDs, under the project's namespace.
     /// </summary>
     public class Resource : _Microsoft.Android.Resource.Designer.Resource {
         public Resource() {
