@@ -1,5 +1,5 @@
 // Stand-in for the app's part of the generated resource designer: one constant for each resource
-// in 001_BrateVioMobile/Resources, named as its file or entry is.
+// in BrateVioMobile/Resources, named as its file or entry is.
 namespace _Microsoft.Android.Resource.Designer
 {
     public class ResourceConstant
